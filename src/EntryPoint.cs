@@ -1,4 +1,3 @@
-using System;
 using BepInEx;
 using BepInEx.IL2CPP;
 using HarmonyLib;
@@ -19,7 +18,7 @@ namespace FatalCustomAssets
             m_Harmony = new Harmony("com.ixlevel.FatalCustomAssets");
             m_Harmony.PatchAll();
             // Subscribing here defers setup until GTFO-API has loaded the startup bundles.
-            AssetAPI.OnStartupAssetsLoaded += new Action(AssetAPI_OnStartupAssetsLoaded);
+            AssetAPI.OnStartupAssetsLoaded += AssetAPI_OnStartupAssetsLoaded;
             FatalCustomAssetsLogger.Verbose($"Applied all patches!");
         }
 
