@@ -19,7 +19,7 @@ namespace FatalCustomAssets
             m_Harmony.PatchAll();
             // Subscribing here defers setup until GTFO-API has loaded the startup bundles.
             AssetAPI.OnStartupAssetsLoaded += AssetAPI_OnStartupAssetsLoaded;
-            FatalCustomAssetsLogger.Verbose($"Applied all patches!");
+            FatalCustomAssetsLogger.Verbose("Applied all patches!");
         }
 
         private void AssetAPI_OnStartupAssetsLoaded()
